@@ -1,0 +1,40 @@
+using Gupta.TD.Runtime.SalSystem;
+using System.Web.Services;
+using System.Web.Script.Serialization;
+using System.Web.Script.Services;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using DataTableDemo;
+using System.Runtime.Remoting;
+using Gupta.TD.Runtime.Web;
+using System.Web.Services.Protocols;
+using System.Web.Routing;
+using System.Runtime.CompilerServices;
+using System.Reactive;
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
+using Gupta.TD.Runtime.Languages;
+using System.Web.SessionState;
+using Gupta.TD.Runtime.Database;
+
+namespace DataTableDemo
+{
+    //class = pageStaticTable
+    [ScriptService]
+    [GenerateScriptType(typeof(SalDecimal))]
+    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
+    [WebService(Namespace = "DataTableDemo")]
+    public class pageStaticTable : SalWebService, IpageStaticTable
+    {
+        private IpageStaticTable root;
+        public pageStaticTable()
+        {
+            root = this;
+        }
+        public pageStaticTable(IpageStaticTable alternateRoot)
+        {
+            root = alternateRoot;
+        }
+    }   // end of class pageStaticTable
+}
