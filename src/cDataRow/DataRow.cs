@@ -8,6 +8,10 @@ using Gupta.TD.Runtime.Database;
 
 namespace DataTableDemo
 {
+    public interface IDataRow
+    {
+    }
+
     public class DataRow : SalFunctionalClass, IDataRow, IVarLookupFunClass
     {
         private IDataRow root;

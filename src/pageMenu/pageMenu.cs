@@ -20,6 +20,10 @@ using Gupta.TD.Runtime.Database;
 
 namespace DataTableDemo
 {
+    public interface IpageMenu
+    {
+    }
+
     //class = pageMenu
     [ScriptService]
     [GenerateScriptType(typeof(SalDecimal))]

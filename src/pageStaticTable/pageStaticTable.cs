@@ -20,6 +20,10 @@ using Gupta.TD.Runtime.Database;
 
 namespace DataTableDemo
 {
+    public interface IpageStaticTable
+    {
+    }
+
     //class = pageStaticTable
     [ScriptService]
     [GenerateScriptType(typeof(SalDecimal))]
